@@ -10,11 +10,11 @@ namespace Scripting
 		{
 			if(SM.GetEnemySighted() == false)
 			{
-				if(SM.GetHealth() < 100 && SM.GetNumMedkits() > 0)
+				if(SM.GetHealth() < 100 && SM.GetNumberofVisibleMedkits() > 0)
 				{
 					SM.GetNearestMedkit();
 				}
-				else if(SM.GetAmmo() < 3 && SM.GetNumBazookas() > 0)
+				else if(SM.GetAmmo() < 3 && SM.GetNumberOfVisibleBazookas() > 0)
 				{
 					SM.GetNearestBazooka();
 				}
@@ -27,7 +27,7 @@ namespace Scripting
 			{
 				// In combat the heal threshold drops to 40, so a moderately hurt bot keeps firing
 				// instead of leaving.
-				if(SM.GetHealth() < 40 && SM.GetNumMedkits() > 0)
+				if(SM.GetHealth() < 40 && SM.GetNumberofVisibleMedkits() > 0)
 				{
 					SM.GetNearestMedkit();
 				}
